@@ -38,6 +38,21 @@ namespace BralaLin {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string Audio_Codecs_GetItem([System.Runtime.InteropServices.In()] int Index);
         
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool Audio_Codec_Has_Dialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, 
+                                    [System.Runtime.InteropServices.In()] BralaLin.TxVFPropertyPage PageType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Audio_Codec_Show_Dialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, 
+                                     [System.Runtime.InteropServices.In()] BralaLin.TxVFPropertyPage PageType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Audio_Effects_Add([System.Runtime.InteropServices.In()] int Stream, [System.Runtime.InteropServices.In()] BralaLin.TxVFAudioEffectType Type_, 
+                               [System.Runtime.InteropServices.In()] bool Enabled, [System.Runtime.InteropServices.In()] int StartTime, [System.Runtime.InteropServices.In()] int StopTime);
+        
         /// <summary>
         /// Audio effect calls take a Stream and an ID. Stream selects the audio stream and ID names
         /// the effect slot on it. The other audio effect members below share this pair, so a second
@@ -164,6 +179,11 @@ namespace BralaLin {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Audio_Effects_Enable([System.Runtime.InteropServices.In()] int Stream, [System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] bool Enable);
         
+        [System.Runtime.InteropServices.DispIdAttribute(226)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Audio_Effects_Equalizer([System.Runtime.InteropServices.In()] int Stream, [System.Runtime.InteropServices.In()] int ID, 
+                                     [System.Runtime.InteropServices.In()] BralaLin.TxVFFFTSize FFTSize, [System.Runtime.InteropServices.In()] bool Separate);
+        
         /// <summary>
         /// Band values are addressed by Index within one equalizer slot. Get and Set take the same
         /// Stream, ID and Index triple.
@@ -232,6 +252,12 @@ namespace BralaLin {
         void Audio_Effects_Phaser([System.Runtime.InteropServices.In()] int Stream, [System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] int Depth, 
                                   [System.Runtime.InteropServices.In()] int DryWetRatio, [System.Runtime.InteropServices.In()] int Feedback, [System.Runtime.InteropServices.In()] double Frequency, 
                                   [System.Runtime.InteropServices.In()] bool Separate, [System.Runtime.InteropServices.In()] int Stages, [System.Runtime.InteropServices.In()] double StartPhase);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(239)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Audio_Effects_PitchScale([System.Runtime.InteropServices.In()] int Stream, [System.Runtime.InteropServices.In()] int ID, 
+                                      [System.Runtime.InteropServices.In()] BralaLin.TxVFFFTSize FFTSize, [System.Runtime.InteropServices.In()] int Pitch, 
+                                      [System.Runtime.InteropServices.In()] int Quality, [System.Runtime.InteropServices.In()] bool Separate);
         
         [System.Runtime.InteropServices.DispIdAttribute(240)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -329,6 +355,11 @@ namespace BralaLin {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string DirectShow_Filters_ProblemFilters_GetItem([System.Runtime.InteropServices.In()] int Index);
         
+        [System.Runtime.InteropServices.DispIdAttribute(258)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool DirectShow_Filter_Has_Dialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, 
+                                          [System.Runtime.InteropServices.In()] BralaLin.TxVFPropertyPage PageType);
+        
         [System.Runtime.InteropServices.DispIdAttribute(259)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int DirectShow_Filter_Merit_Get([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
@@ -341,6 +372,11 @@ namespace BralaLin {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool DirectShow_Filter_Merit_Set([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, 
                                          [System.Runtime.InteropServices.In()] int Merit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(261)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void DirectShow_Filter_Show_Dialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, 
+                                           [System.Runtime.InteropServices.In()] BralaLin.TxVFPropertyPage PageType);
         
         [System.Runtime.InteropServices.DispIdAttribute(262)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -402,9 +438,22 @@ namespace BralaLin {
                                       [System.Runtime.InteropServices.In()] int TimelineInsertTime, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ConnectedVideoFile, 
                                       [System.Runtime.InteropServices.In()] int SourceStream, [System.Runtime.InteropServices.In()] int TargetStream, [System.Runtime.InteropServices.In()] double rate);
         
+        [System.Runtime.InteropServices.DispIdAttribute(272)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Input_Add_Image_File([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Filename, 
+                                  [System.Runtime.InteropServices.In()] int Duration, [System.Runtime.InteropServices.In()] int TimelineInsertTime, 
+                                  [System.Runtime.InteropServices.In()] BralaLin.TxVFVideoStretchMode StretchMode);
+        
         [System.Runtime.InteropServices.DispIdAttribute(273)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Input_Add_Video_File([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Filename);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(274)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Input_Add_Video_File_Ext([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Filename, 
+                                      [System.Runtime.InteropServices.In()] int FileBeginTime, [System.Runtime.InteropServices.In()] int FileEndTime, 
+                                      [System.Runtime.InteropServices.In()] int TimelineInsertTime, [System.Runtime.InteropServices.In()] BralaLin.TxVFVideoStretchMode StretchMode, 
+                                      [System.Runtime.InteropServices.In()] double rate);
         
         /// <summary>
         /// This adds a video segment without a source file, taking a duration, an insert time on
@@ -421,6 +470,12 @@ namespace BralaLin {
         [System.Runtime.InteropServices.DispIdAttribute(276)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Input_Clear_List();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(277)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsFilePlayable([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Filename, 
+                            [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref BralaLin.TxVFFilePlayError ErrorCode, 
+                            [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string ErrorText);
         
         [System.Runtime.InteropServices.DispIdAttribute(278)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -498,6 +553,16 @@ namespace BralaLin {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string Video_Codecs_GetItem([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(294)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool Video_Codec_Has_Dialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, 
+                                    [System.Runtime.InteropServices.In()] BralaLin.TxVFPropertyPage PageType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(295)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Video_Codec_Show_Dialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, 
+                                     [System.Runtime.InteropServices.In()] BralaLin.TxVFPropertyPage PageType);
         
         [System.Runtime.InteropServices.DispIdAttribute(296)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -603,6 +668,18 @@ namespace BralaLin {
                                           [System.Runtime.InteropServices.In()] int y, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Font_Name, [System.Runtime.InteropServices.In()] int Font_Size, [System.Runtime.InteropServices.In()] bool Bold, 
                                           [System.Runtime.InteropServices.In()] bool Italic, [System.Runtime.InteropServices.In()] bool Underline, [System.Runtime.InteropServices.In()] bool Strike_Out, [System.Runtime.InteropServices.In()] int Font_Color);
         
+        [System.Runtime.InteropServices.DispIdAttribute(310)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Video_Effects_Text_Logo_Plus_Params_Effect([System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] BralaLin.TxVFTextEffectMode Mode, 
+                                                        [System.Runtime.InteropServices.In()] int InnerColor, [System.Runtime.InteropServices.In()] int OuterColor, 
+                                                        [System.Runtime.InteropServices.In()] int InnerSize, [System.Runtime.InteropServices.In()] int OuterSize);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(311)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Video_Effects_Text_Logo_Plus_Params_Gradient([System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] bool Gradient_Enabled, 
+                                                          [System.Runtime.InteropServices.In()] BralaLin.TxVFTextGradientMode Mode, [System.Runtime.InteropServices.In()] int Color1, 
+                                                          [System.Runtime.InteropServices.In()] int Color2);
+        
         /// <summary>
         /// These Params calls change a Text_Logo_Plus entry that already exists, matched by the
         /// same ID.
@@ -612,6 +689,26 @@ namespace BralaLin {
         void Video_Effects_Text_Logo_Plus_Params_Rect([System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] bool Rect_Enabled, [System.Runtime.InteropServices.In()] int Rect_Width, 
                                                       [System.Runtime.InteropServices.In()] int Rect_Height);
         
+        [System.Runtime.InteropServices.DispIdAttribute(313)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Video_Effects_Text_Logo_Plus_Params_Rotate([System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] BralaLin.TxVFTextRotationMode RotationMode, 
+                                                        [System.Runtime.InteropServices.In()] BralaLin.TxVFTextFlipMode FlipMode);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(314)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Video_Effects_Text_Logo_Plus_Params_Shape([System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] bool Shape_Enabled, 
+                                                       [System.Runtime.InteropServices.In()] BralaLin.TxVFTextShapeType Type_, [System.Runtime.InteropServices.In()] int X, 
+                                                       [System.Runtime.InteropServices.In()] int Y, [System.Runtime.InteropServices.In()] int Width, [System.Runtime.InteropServices.In()] int Height, 
+                                                       [System.Runtime.InteropServices.In()] int Color);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(315)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Video_Effects_Text_Logo_Plus_Params_Text([System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] bool BG_Transparent, 
+                                                      [System.Runtime.InteropServices.In()] int BG_Color, [System.Runtime.InteropServices.In()] bool Vertical, 
+                                                      [System.Runtime.InteropServices.In()] bool RightToLeft, [System.Runtime.InteropServices.In()] BralaLin.TxVFTextAlign Align, 
+                                                      [System.Runtime.InteropServices.In()] BralaLin.TxVFTextAntialiasingMode Antialiasing, 
+                                                      [System.Runtime.InteropServices.In()] BralaLin.TxVFTextDrawMode DrawMode);
+        
         [System.Runtime.InteropServices.DispIdAttribute(316)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Video_Effects_Text_Logo_Plus_Params_Transparency([System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] int Transparency);
@@ -619,6 +716,13 @@ namespace BralaLin {
         [System.Runtime.InteropServices.DispIdAttribute(317)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Video_Effects_Text_Logo_Plus_Params_Update([System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] bool Enabled);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(318)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Video_Effect_Ex([System.Runtime.InteropServices.In()] int ID, [System.Runtime.InteropServices.In()] int StartTime, [System.Runtime.InteropServices.In()] int StopTime, 
+                             [System.Runtime.InteropServices.In()] bool Enabled, [System.Runtime.InteropServices.In()] BralaLin.TxVFEffectType Effect, 
+                             [System.Runtime.InteropServices.In()] double Amount, 
+                             [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Additional_params);
         
         /// <summary>
         /// Filters are added and deleted by name. The bool results come from the control.
@@ -766,6 +870,717 @@ namespace BralaLin {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string WMV_V8_Profiles_GetName([System.Runtime.InteropServices.In()] int Index);
         
+        [System.Runtime.InteropServices.DispIdAttribute(345)]
+        int Audio_Codec_BPS {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(346)]
+        int Audio_Codec_Channels {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(347)]
+        string Audio_Codec_Name {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(348)]
+        bool Audio_Effects_Enabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(349)]
+        int Audio_LAME_CBR_Bitrate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(350)]
+        BralaLin.TxVFLameChannelsMode Audio_LAME_Channels_Mode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(351)]
+        bool Audio_LAME_Copyright {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(352)]
+        bool Audio_LAME_CRC_Protected {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(353)]
+        bool Audio_LAME_Disable_Short_Blocks {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(354)]
+        bool Audio_LAME_Enable_Xing_VBR_Tag {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(355)]
+        int Audio_LAME_Encoding_Quality {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(356)]
+        bool Audio_LAME_Force_Mono {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(357)]
+        bool Audio_LAME_Keep_All_Frequencies {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(358)]
+        bool Audio_LAME_Mode_Fixed {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(359)]
+        bool Audio_LAME_Original {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(360)]
+        int Audio_LAME_Sample_Rate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(361)]
+        bool Audio_LAME_Strictly_Enforce_VBR_Min_Bitrate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(362)]
+        bool Audio_LAME_Strict_ISO_Compilance {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(363)]
+        bool Audio_LAME_UseInAVI {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(364)]
+        int Audio_LAME_VBR_Max_Bitrate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(365)]
+        int Audio_LAME_VBR_Min_Bitrate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(366)]
+        bool Audio_LAME_VBR_Mode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(367)]
+        int Audio_LAME_VBR_Quality {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(368)]
+        bool Audio_LAME_Voice_Encoding_Mode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(369)]
+        int Audio_OggVorbis_AvgBitRate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(370)]
+        int Audio_OggVorbis_MaxBitRate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(371)]
+        int Audio_OggVorbis_MinBitRate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(372)]
+        BralaLin.TxVFVorbisMode Audio_OggVorbis_Mode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(373)]
+        double Audio_OggVorbis_Quality {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(374)]
+        bool Audio_Preview_Enabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(375)]
+        int Audio_Codec_SampleRate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(376)]
+        bool Audio_Use_Compression {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(377)]
+        uint Background_Color {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(378)]
+        BralaLin.TxVFBGImageDrawMode Background_Image_DrawMode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(379)]
+        BralaLin.TxVFChromaColor ChromaKey_Color {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(380)]
+        int ChromaKey_ContrastHigh {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(381)]
+        int ChromaKey_ContrastLow {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(382)]
+        bool ChromaKey_Enabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(383)]
+        string ChromaKey_ImageFilename {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(384)]
+        string Control_Version {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(385)]
+        string Custom_Output_Audio_Codec {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(386)]
+        bool Custom_Output_Audio_Codec_Use_Filters_Category {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(387)]
+        bool Custom_Output_Mux_Filter_Is_Encoder {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(388)]
+        string Custom_Output_Mux_Filter_Name {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(389)]
+        string Custom_Output_Special_FileWriter_Filter_Name {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(390)]
+        bool Custom_Output_Special_FileWriter_Needed {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(391)]
+        string Custom_Output_Video_Codec {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(392)]
+        bool Custom_Output_Video_Codec_Use_Filters_Category {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(393)]
+        string Debug_Dir {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(394)]
+        bool Debug_Mode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(395)]
+        int DV_Audio_Channels {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(396)]
+        int DV_Audio_SampleRate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(397)]
+        bool DV_Type2 {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(398)]
+        BralaLin.TxVFDVVideoFormat DV_Video_Format {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(399)]
+        int FFMPEG_AspectRatioH {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(400)]
+        int FFMPEG_AspectRatioW {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(401)]
+        int FFMPEG_AudioBitrate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(402)]
+        int FFMPEG_AudioChannels {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(403)]
+        int FFMPEG_AudioSampleRate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(404)]
+        bool FFMPEG_Interlace {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(405)]
+        BralaLin.TxVFFFMPEGOutputFormat FFMPEG_OutputFormat {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(406)]
+        BralaLin.TxVFFFMPEGTVSystem FFMPEG_TVSystem {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(407)]
+        int FFMPEG_VideoBitrate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(408)]
+        int FFMPEG_VideoBufferSize {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(409)]
+        int FFMPEG_VideoHeight {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(410)]
+        int FFMPEG_VideoMaxBitrate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(411)]
+        int FFMPEG_VideoMinBitrate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(412)]
+        int FFMPEG_VideoWidth {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(413)]
+        BralaLin.TxVFMode Mode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(414)]
+        bool MotionDetection_Compare_Blue {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(487)]
+        string WMV_External_Profile_File_Name {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(488)]
+        string WMV_Internal_Profile_Name {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(489)]
+        BralaLin.TxVFWMVMode WMV_Mode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(490)]
+        string WMV_V8_Profile_Name {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(491)]
+        bool ParentBackground {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(492)]
+        bool DockSite {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(493)]
+        bool DoubleBuffered {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
         /// <summary>
         /// The members from here on sit at a separate range of dispatch numbers. Keep them at the
         /// end, in this order, so their vtable slots still line up.
@@ -773,6 +1588,42 @@ namespace BralaLin {
         [System.Runtime.InteropServices.DispIdAttribute(494)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetDesignVisible([System.Runtime.InteropServices.In()] bool Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(495)]
+        bool AlignDisabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(496)]
+        bool MouseInClient {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(497)]
+        int VisibleDockClientCount {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(498)]
+        bool ParentDoubleBuffered {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(499)]
+        bool UseDockManager {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(500)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -794,8 +1645,141 @@ namespace BralaLin {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool UseRightToLeftScrollBar();
         
+        [System.Runtime.InteropServices.DispIdAttribute(-514)]
+        bool Enabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(505)]
+        int ExplicitLeft {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(506)]
+        int ExplicitTop {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(507)]
+        int ExplicitWidth {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(508)]
+        int ExplicitHeight {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(509)]
+        bool Visible {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(510)]
+        bool AlignWithMargins {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(511)]
+        bool ParentCustomHint {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(512)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSubComponent([System.Runtime.InteropServices.In()] bool IsSubComponent);
+    }
+    
+    /// <summary>
+    /// The type library's enumerations. Their member names are not known here, so values are
+    /// passed as numbers, for example (TxVFVideoStretchMode)0.
+    /// </summary>
+    public enum TxVFAudioEffectType {
+    }
+    
+    public enum TxVFBGImageDrawMode {
+    }
+    
+    public enum TxVFChromaColor {
+    }
+    
+    public enum TxVFDVVideoFormat {
+    }
+    
+    public enum TxVFEffectType {
+    }
+    
+    public enum TxVFFFMPEGOutputFormat {
+    }
+    
+    public enum TxVFFFMPEGTVSystem {
+    }
+    
+    public enum TxVFFFTSize {
+    }
+    
+    public enum TxVFFilePlayError {
+    }
+    
+    public enum TxVFLameChannelsMode {
+    }
+    
+    public enum TxVFMode {
+    }
+    
+    public enum TxVFPropertyPage {
+    }
+    
+    public enum TxVFTextAlign {
+    }
+    
+    public enum TxVFTextAntialiasingMode {
+    }
+    
+    public enum TxVFTextDrawMode {
+    }
+    
+    public enum TxVFTextEffectMode {
+    }
+    
+    public enum TxVFTextFlipMode {
+    }
+    
+    public enum TxVFTextGradientMode {
+    }
+    
+    public enum TxVFTextRotationMode {
+    }
+    
+    public enum TxVFTextShapeType {
+    }
+    
+    public enum TxVFVideoStretchMode {
+    }
+    
+    public enum TxVFVorbisMode {
+    }
+    
+    public enum TxVFWMVMode {
     }
 }

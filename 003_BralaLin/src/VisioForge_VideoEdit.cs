@@ -1,3 +1,10 @@
+global using ITxVFVideoEditEvents_OnErrorEventHandler = BralaLin._ITxVFVideoEditEvents_OnErrorEventHandler;
+global using ITxVFVideoEditEvents_OnMotionEventHandler = BralaLin._ITxVFVideoEditEvents_OnMotionEventHandler;
+global using ITxVFVideoEditEvents_OnVideoFrameHEventHandler = BralaLin._ITxVFVideoEditEvents_OnVideoFrameHEventHandler;
+global using ITxVFVideoEditEvents_OnVideoFrameIEventHandler = BralaLin._ITxVFVideoEditEvents_OnVideoFrameIEventHandler;
+global using ITxVFVideoEditEvents_OnProgressEventHandler = BralaLin._ITxVFVideoEditEvents_OnProgressEventHandler;
+global using ITxVFVideoEditEvents_OnStartEventHandler = BralaLin._ITxVFVideoEditEvents_OnStartEventHandler;
+global using ITxVFVideoEditEvents_OnStopEventHandler = BralaLin._ITxVFVideoEditEvents_OnStopEventHandler;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -123,6 +130,22 @@ namespace BralaLin
 	}
 
 	/// <summary>
+	/// The events interface through which the interop hands subscriptions to
+	/// ITxVFVideoEditEvents_EventProvider, one add_/remove_ pair per event.
+	/// </summary>
+	[ComEventInterface(typeof(ITxVFVideoEditEvents), typeof(ITxVFVideoEditEvents_EventProvider))]
+	public interface ITxVFVideoEditEvents_Event
+	{
+		event TxVFVideoEditEvents_OnErrorEventHandler OnError;
+		event TxVFVideoEditEvents_OnMotionEventHandler OnMotion;
+		event TxVFVideoEditEvents_OnVideoFrameHEventHandler OnVideoFrameH;
+		event TxVFVideoEditEvents_OnVideoFrameIEventHandler OnVideoFrameI;
+		event TxVFVideoEditEvents_OnProgressEventHandler OnProgress;
+		event TxVFVideoEditEvents_OnStartEventHandler OnStart;
+		event TxVFVideoEditEvents_OnStopEventHandler OnStop;
+	}
+
+	/// <summary>
 	/// Delegates-to-Events class for Interface 'ITxVFVideoEditEvents'
 	/// </summary>
 	[
@@ -134,18 +157,18 @@ namespace BralaLin
 		/// <summary>
 		/// The cookie starts at zero, and nothing in this class ever changes it.
 		/// </summary>
-		private int m_dwCookie = 0;
+		internal int m_dwCookie = 0;
 		/// <summary>
 		/// One delegate per event; each stays null until a handler is stored, and a null delegate
 		/// makes the matching method do nothing.
 		/// </summary>
-		private TxVFVideoEditEvents_OnErrorEventHandler m_OnErrorDelegate = null;
-		private TxVFVideoEditEvents_OnMotionEventHandler m_OnMotionDelegate = null;
-		private TxVFVideoEditEvents_OnVideoFrameHEventHandler m_OnVideoFrameHDelegate = null;
-		private TxVFVideoEditEvents_OnVideoFrameIEventHandler m_OnVideoFrameIDelegate = null;
-		private TxVFVideoEditEvents_OnProgressEventHandler m_OnProgressDelegate = null;
-		private TxVFVideoEditEvents_OnStartEventHandler m_OnStartDelegate = null;
-		private TxVFVideoEditEvents_OnStopEventHandler m_OnStopDelegate = null;
+		internal TxVFVideoEditEvents_OnErrorEventHandler m_OnErrorDelegate = null;
+		internal TxVFVideoEditEvents_OnMotionEventHandler m_OnMotionDelegate = null;
+		internal TxVFVideoEditEvents_OnVideoFrameHEventHandler m_OnVideoFrameHDelegate = null;
+		internal TxVFVideoEditEvents_OnVideoFrameIEventHandler m_OnVideoFrameIDelegate = null;
+		internal TxVFVideoEditEvents_OnProgressEventHandler m_OnProgressDelegate = null;
+		internal TxVFVideoEditEvents_OnStartEventHandler m_OnStartDelegate = null;
+		internal TxVFVideoEditEvents_OnStopEventHandler m_OnStopDelegate = null;
 
 		#pragma warning disable 67		// warning about unused events
 		
