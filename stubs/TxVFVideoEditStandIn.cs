@@ -33,6 +33,14 @@ namespace Stubs
             return call;
         }
 
+        // A list the engine fills on request from what it finds on the system.
+        void Fill(string name, List<string> filled, string[] found)
+        {
+            Log(name);
+            filled.Clear();
+            filled.AddRange(found);
+        }
+
         static string Item(IList<string> list, int index)
         {
             if (index < 0 || index >= list.Count)
@@ -169,12 +177,7 @@ namespace Stubs
 
         public int DirectShow_Filters_GetCount() { Log(nameof(DirectShow_Filters_GetCount)); return directShowFilters.Length; }
         public string DirectShow_Filters_GetItem(int Index) { Log(nameof(DirectShow_Filters_GetItem), Index); return Item(directShowFilters, Index); }
-        public void DirectShow_Filters_ProblemFilters_Fill()
-        {
-            Log(nameof(DirectShow_Filters_ProblemFilters_Fill));
-            filledProblemFilters.Clear();
-            filledProblemFilters.AddRange(problemFilters);
-        }
+        public void DirectShow_Filters_ProblemFilters_Fill() => Fill(nameof(DirectShow_Filters_ProblemFilters_Fill), filledProblemFilters, problemFilters);
         public int DirectShow_Filters_ProblemFilters_GetCount() { Log(nameof(DirectShow_Filters_ProblemFilters_GetCount)); return filledProblemFilters.Count; }
         public string DirectShow_Filters_ProblemFilters_GetItem(int Index) { Log(nameof(DirectShow_Filters_ProblemFilters_GetItem), Index); return Item(filledProblemFilters, Index); }
         public bool DirectShow_Filter_Has_Dialog(string Name, TxVFPropertyPage PageType) { Log(nameof(DirectShow_Filter_Has_Dialog), Name, PageType); return false; }
@@ -377,12 +380,7 @@ namespace Stubs
         public bool Video_Filters_Add(string Name) { Log(nameof(Video_Filters_Add), Name); VideoFilters.Add(Name); return true; }
         public bool Video_Filters_Delete(string Name) { Log(nameof(Video_Filters_Delete), Name); return VideoFilters.Remove(Name); }
         public void Video_Filters_Clear() { Log(nameof(Video_Filters_Clear)); VideoFilters.Clear(); }
-        public void Video_Renderer_Deinterlace_Modes_Fill()
-        {
-            Log(nameof(Video_Renderer_Deinterlace_Modes_Fill));
-            filledDeinterlaceModes.Clear();
-            filledDeinterlaceModes.AddRange(deinterlaceModes);
-        }
+        public void Video_Renderer_Deinterlace_Modes_Fill() => Fill(nameof(Video_Renderer_Deinterlace_Modes_Fill), filledDeinterlaceModes, deinterlaceModes);
         public int Video_Renderer_Deinterlace_Modes_GetCount() { Log(nameof(Video_Renderer_Deinterlace_Modes_GetCount)); return filledDeinterlaceModes.Count; }
         public string Video_Renderer_Deinterlace_Modes_GetItem(int Index) { Log(nameof(Video_Renderer_Deinterlace_Modes_GetItem), Index); return Item(filledDeinterlaceModes, Index); }
 
