@@ -499,8 +499,8 @@ namespace BralaLin
         }
 
         /// <summary>
-        /// Runs the finalization cleanup directly, then tells the GC not to run the finalizer again
-        /// for this object.
+        /// Runs the cleanup in Finalize directly. Finalize is a plain method here, not a finalizer,
+        /// so SuppressFinalize has nothing to skip.
         /// </summary>
         public void Dispose()
         {

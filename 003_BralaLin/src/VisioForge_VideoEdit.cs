@@ -155,7 +155,8 @@ namespace BralaLin
 	public sealed class ITxVFVideoEditEvents_SinkHelper : ITxVFVideoEditEvents
 	{
 		/// <summary>
-		/// The cookie starts at zero, and nothing in this class ever changes it.
+		/// The cookie starts at zero. The event provider stores here the cookie that Advise returns,
+		/// and passes it to Unadvise when the handler is removed.
 		/// </summary>
 		internal int m_dwCookie = 0;
 		/// <summary>
