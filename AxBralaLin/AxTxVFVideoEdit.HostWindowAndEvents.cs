@@ -568,12 +568,12 @@ namespace AxBralaLin
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                a += value;
+                onError += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                a -= value;
+                onError -= value;
             }
         }
         /// <summary>
@@ -584,12 +584,12 @@ namespace AxBralaLin
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                b += value;
+                onMotion += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                b -= value;
+                onMotion -= value;
             }
         }
         public event ITxVFVideoEditEvents_OnVideoFrameHEventHandler OnVideoFrameH
@@ -597,12 +597,12 @@ namespace AxBralaLin
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                c += value;
+                onVideoFrameH += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                c -= value;
+                onVideoFrameH -= value;
             }
         }
         public event ITxVFVideoEditEvents_OnVideoFrameIEventHandler OnVideoFrameI
@@ -610,12 +610,12 @@ namespace AxBralaLin
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                d += value;
+                onVideoFrameI += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                d -= value;
+                onVideoFrameI -= value;
             }
         }
         public event ITxVFVideoEditEvents_OnProgressEventHandler OnProgress
@@ -623,12 +623,12 @@ namespace AxBralaLin
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                f += value;
+                onProgress += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                f -= value;
+                onProgress -= value;
             }
         }
         /// <summary>
@@ -640,12 +640,12 @@ namespace AxBralaLin
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                g += value;
+                onStart += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                g -= value;
+                onStart -= value;
             }
         }
         public event EventHandler OnStop
@@ -653,12 +653,12 @@ namespace AxBralaLin
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                h += value;
+                onStop += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                h -= value;
+                onStop -= value;
             }
         }
     }

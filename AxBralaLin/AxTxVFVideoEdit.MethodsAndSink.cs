@@ -722,22 +722,22 @@ namespace AxBralaLin
         }
         
         /// <summary>
-        /// Forwards an OnError notice to the handler held in a, if any; with no subscriber the
-        /// notice is dropped.
+        /// Forwards an OnError notice to the handler held in onError, if any; with no subscriber
+        /// the notice is dropped.
         /// </summary>
         internal void RaiseOnOnError(object sender, ITxVFVideoEditEvents_OnErrorEvent e)
         {
-            if ((this.a != null))
+            if ((this.onError != null))
             {
-                this.a(sender, e);
+                this.onError(sender, e);
             }
         }
         
         internal void RaiseOnOnMotion(object sender, ITxVFVideoEditEvents_OnMotionEvent e)
         {
-            if ((this.b != null))
+            if ((this.onMotion != null))
             {
-                this.b(sender, e);
+                this.onMotion(sender, e);
             }
         }
         
@@ -747,29 +747,29 @@ namespace AxBralaLin
         /// </summary>
         internal void RaiseOnOnVideoFrameH(object sender, ITxVFVideoEditEvents_OnVideoFrameHEvent e)
         {
-            if ((this.c != null))
+            if ((this.onVideoFrameH != null))
             {
-                this.c(sender, e);
+                this.onVideoFrameH(sender, e);
             }
         }
         
         internal void RaiseOnOnVideoFrameI(object sender, ITxVFVideoEditEvents_OnVideoFrameIEvent e)
         {
-            if ((this.d != null))
+            if ((this.onVideoFrameI != null))
             {
-                this.d(sender, e);
+                this.onVideoFrameI(sender, e);
             }
         }
         
         /// <summary>
-        /// Forwards progress notices to the handler held in f; with none attached the notice is
-        /// ignored.
+        /// Forwards progress notices to the handler held in onProgress; with none attached the
+        /// notice is ignored.
         /// </summary>
         internal void RaiseOnOnProgress(object sender, ITxVFVideoEditEvents_OnProgressEvent e)
         {
-            if ((this.f != null))
+            if ((this.onProgress != null))
             {
-                this.f(sender, e);
+                this.onProgress(sender, e);
             }
         }
         
@@ -778,17 +778,17 @@ namespace AxBralaLin
         /// </summary>
         internal void RaiseOnOnStart(object sender, System.EventArgs e)
         {
-            if ((this.g != null))
+            if ((this.onStart != null))
             {
-                this.g(sender, e);
+                this.onStart(sender, e);
             }
         }
         
         internal void RaiseOnOnStop(object sender, System.EventArgs e)
         {
-            if ((this.h != null))
+            if ((this.onStop != null))
             {
-                this.h(sender, e);
+                this.onStop(sender, e);
             }
         }
     }

@@ -23,13 +23,13 @@ namespace AxBralaLin
         /// </summary>
         AxTxVFVideoEditEventMulticaster eventMulticaster;
 		System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
-		EventHandler g;
-		EventHandler h;
-        ITxVFVideoEditEvents_OnErrorEventHandler a;
-        ITxVFVideoEditEvents_OnMotionEventHandler b;
-        ITxVFVideoEditEvents_OnVideoFrameHEventHandler c;
-        ITxVFVideoEditEvents_OnVideoFrameIEventHandler d;
-        ITxVFVideoEditEvents_OnProgressEventHandler f;
+		EventHandler onStart;
+		EventHandler onStop;
+        ITxVFVideoEditEvents_OnErrorEventHandler onError;
+        ITxVFVideoEditEvents_OnMotionEventHandler onMotion;
+        ITxVFVideoEditEvents_OnVideoFrameHEventHandler onVideoFrameH;
+        ITxVFVideoEditEvents_OnVideoFrameIEventHandler onVideoFrameI;
+        ITxVFVideoEditEvents_OnProgressEventHandler onProgress;
         
 		/// <summary>
 		/// The CLSID string passed to the base constructor must match the AxHost.Clsid attribute on
