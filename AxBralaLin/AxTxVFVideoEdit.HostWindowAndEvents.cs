@@ -29,7 +29,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("WMV_External_Profile_File_Name", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (string)(this.ocx.WMV_External_Profile_File_Name);
+                return this.ocx.WMV_External_Profile_File_Name;
             }
             set
             {
@@ -53,7 +53,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("WMV_Internal_Profile_Name", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (string)(this.ocx.WMV_Internal_Profile_Name);
+                return this.ocx.WMV_Internal_Profile_Name;
             }
             set
             {
@@ -97,7 +97,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("WMV_V8_Profile_Name", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (string)(this.ocx.WMV_V8_Profile_Name);
+                return this.ocx.WMV_V8_Profile_Name;
             }
             set
             {
@@ -124,7 +124,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("ParentBackground", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.ParentBackground);
+                return this.ocx.ParentBackground;
             }
             set
             {
@@ -147,7 +147,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("DockSite", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.DockSite);
+                return this.ocx.DockSite;
             }
             set
             {
@@ -170,7 +170,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("DoubleBuffered", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.DoubleBuffered);
+                return this.ocx.DoubleBuffered;
             }
             set
             {
@@ -197,7 +197,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("AlignDisabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.AlignDisabled);
+                return this.ocx.AlignDisabled;
             }
         }
         [Browsable(false)]
@@ -211,7 +211,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseInClient", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.MouseInClient);
+                return this.ocx.MouseInClient;
             }
         }
         /// <summary>
@@ -228,7 +228,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("VisibleDockClientCount", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (int)(this.ocx.VisibleDockClientCount);
+                return this.ocx.VisibleDockClientCount;
             }
         }
         [Browsable(false)]
@@ -242,7 +242,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("ParentDoubleBuffered", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.ParentDoubleBuffered);
+                return this.ocx.ParentDoubleBuffered;
             }
             set
             {
@@ -265,7 +265,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("UseDockManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.UseDockManager);
+                return this.ocx.UseDockManager;
             }
             set
             {
@@ -290,7 +290,7 @@ namespace AxBralaLin
             {
                 if ((this.ocx != null) && PropsValid())
                 {
-                    return (bool)(this.ocx.Enabled);
+                    return this.ocx.Enabled;
                 }
                 return base.Enabled;
             }
@@ -317,7 +317,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("ExplicitLeft", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (int)(this.ocx.ExplicitLeft);
+                return this.ocx.ExplicitLeft;
             }
         }
         [Browsable(false)]
@@ -331,7 +331,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("ExplicitTop", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (int)(this.ocx.ExplicitTop);
+                return this.ocx.ExplicitTop;
             }
         }
         [Browsable(false)]
@@ -345,7 +345,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("ExplicitWidth", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (int)(this.ocx.ExplicitWidth);
+                return this.ocx.ExplicitWidth;
             }
         }
         [Browsable(false)]
@@ -359,7 +359,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("ExplicitHeight", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (int)(this.ocx.ExplicitHeight);
+                return this.ocx.ExplicitHeight;
             }
         }
         /// <summary>
@@ -377,7 +377,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("CtlVisible", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.Visible);
+                return this.ocx.Visible;
             }
             set
             {
@@ -399,7 +399,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("AlignWithMargins", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.AlignWithMargins);
+                return this.ocx.AlignWithMargins;
             }
             set
             {
@@ -421,7 +421,7 @@ namespace AxBralaLin
                 {
                     throw new AxHost.InvalidActiveXStateException("ParentCustomHint", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (bool)(this.ocx.ParentCustomHint);
+                return this.ocx.ParentCustomHint;
             }
             set
             {

@@ -25,10 +25,9 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_Effects_DynamicAmplify_GetCurrentAmp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast is applied to the value the control returns; no range check or conversion
-            // is done on this side.
-            double retVal =  ((double)(this.ocx.Audio_Effects_DynamicAmplify_GetCurrentAmp(stream, iD)));
-            return retVal;
+            // The value the control returns is handed back as is; no range check or conversion is
+            // done on this side.
+            return this.ocx.Audio_Effects_DynamicAmplify_GetCurrentAmp(stream, iD);
         }
         
         public virtual void Audio_Effects_EchoDelay(int stream, int iD, int delayAmp, int delay, bool highpass, bool killMain, int numDelays)
@@ -68,8 +67,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_Effects_Equalizer_Band_Get", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ((int)(this.ocx.Audio_Effects_Equalizer_Band_Get(stream, iD, index)));
-            return retVal;
+            return this.ocx.Audio_Effects_Equalizer_Band_Get(stream, iD, index);
         }
         
         public virtual void Audio_Effects_Equalizer_Band_Set(int stream, int iD, int index, int value)
@@ -87,8 +85,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_Effects_Equalizer_Presets_GetCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ((int)(this.ocx.Audio_Effects_Equalizer_Presets_GetCount()));
-            return retVal;
+            return this.ocx.Audio_Effects_Equalizer_Presets_GetCount();
         }
         
         /// <summary>
@@ -101,8 +98,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_Effects_Equalizer_Presets_GetItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ((string)(this.ocx.Audio_Effects_Equalizer_Presets_GetItem(index)));
-            return retVal;
+            return this.ocx.Audio_Effects_Equalizer_Presets_GetItem(index);
         }
         
         /// <summary>
@@ -294,8 +290,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Background_Image_Set_FromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ((bool)(this.ocx.Background_Image_Set_FromFile(filename)));
-            return retVal;
+            return this.ocx.Background_Image_Set_FromFile(filename);
         }
         
         public virtual void DirectShow_Filters_EventWatcher_Add(string name)
@@ -322,8 +317,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filters_GetCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ((int)(this.ocx.DirectShow_Filters_GetCount()));
-            return retVal;
+            return this.ocx.DirectShow_Filters_GetCount();
         }
         
         /// <summary>
@@ -336,8 +330,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filters_GetItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ((string)(this.ocx.DirectShow_Filters_GetItem(index)));
-            return retVal;
+            return this.ocx.DirectShow_Filters_GetItem(index);
         }
         
         public virtual void DirectShow_Filters_ProblemFilters_Fill()
@@ -357,8 +350,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filters_ProblemFilters_GetCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ((int)(this.ocx.DirectShow_Filters_ProblemFilters_GetCount()));
-            return retVal;
+            return this.ocx.DirectShow_Filters_ProblemFilters_GetCount();
         }
         
         public virtual string DirectShow_Filters_ProblemFilters_GetItem(int index)
@@ -367,8 +359,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filters_ProblemFilters_GetItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ((string)(this.ocx.DirectShow_Filters_ProblemFilters_GetItem(index)));
-            return retVal;
+            return this.ocx.DirectShow_Filters_ProblemFilters_GetItem(index);
         }
         
         public virtual bool DirectShow_Filter_Has_Dialog(string name, BralaLin.TxVFPropertyPage pageType)
@@ -377,8 +368,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filter_Has_Dialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ((bool)(this.ocx.DirectShow_Filter_Has_Dialog(name, pageType)));
-            return retVal;
+            return this.ocx.DirectShow_Filter_Has_Dialog(name, pageType);
         }
         
         public virtual int DirectShow_Filter_Merit_Get(string name)
@@ -387,8 +377,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filter_Merit_Get", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ((int)(this.ocx.DirectShow_Filter_Merit_Get(name)));
-            return retVal;
+            return this.ocx.DirectShow_Filter_Merit_Get(name);
         }
         
         /// <summary>
@@ -401,8 +390,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filter_Merit_Set", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ((bool)(this.ocx.DirectShow_Filter_Merit_Set(name, merit)));
-            return retVal;
+            return this.ocx.DirectShow_Filter_Merit_Set(name, merit);
         }
         
         public virtual void DirectShow_Filter_Show_Dialog(string name, BralaLin.TxVFPropertyPage pageType)
@@ -420,8 +408,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Duration", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ((int)(this.ocx.Duration()));
-            return retVal;
+            return this.ocx.Duration();
         }
         
         public virtual bool Filter_Exists_FLV_Output()
@@ -430,8 +417,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Filter_Exists_FLV_Output", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ((bool)(this.ocx.Filter_Exists_FLV_Output()));
-            return retVal;
+            return this.ocx.Filter_Exists_FLV_Output();
         }
         
         public virtual bool Filter_Exists_Matroska_Muxer()
@@ -440,8 +426,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Filter_Exists_Matroska_Muxer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ((bool)(this.ocx.Filter_Exists_Matroska_Muxer()));
-            return retVal;
+            return this.ocx.Filter_Exists_Matroska_Muxer();
         }
         
         public virtual bool Filter_Exists_OGG_Muxer()
@@ -450,8 +435,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Filter_Exists_OGG_Muxer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ((bool)(this.ocx.Filter_Exists_OGG_Muxer()));
-            return retVal;
+            return this.ocx.Filter_Exists_OGG_Muxer();
         }
         
         public virtual bool Filter_Exists_Vorbis_Encoder()
@@ -460,8 +444,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Filter_Exists_Vorbis_Encoder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ((bool)(this.ocx.Filter_Exists_Vorbis_Encoder()));
-            return retVal;
+            return this.ocx.Filter_Exists_Vorbis_Encoder();
         }
         
         public virtual bool Filter_Supported_EVR()
@@ -470,8 +453,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Filter_Supported_EVR", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ((bool)(this.ocx.Filter_Supported_EVR()));
-            return retVal;
+            return this.ocx.Filter_Supported_EVR();
         }
         
         public virtual bool Filter_Supported_VMR9()
@@ -480,8 +462,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Filter_Supported_VMR9", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ((bool)(this.ocx.Filter_Supported_VMR9()));
-            return retVal;
+            return this.ocx.Filter_Supported_VMR9();
         }
         
         /// <summary>
@@ -591,8 +572,7 @@ namespace AxBralaLin
             }
             // Both ref outputs are passed straight through, so the caller's variables receive the
             // control's values directly.
-            bool retVal =  ((bool)(this.ocx.IsFilePlayable(filename, ref errorCode, ref errorText)));
-            return retVal;
+            return this.ocx.IsFilePlayable(filename, ref errorCode, ref errorText);
         }
 
         public virtual void LoadTrustedFilters()
@@ -637,8 +617,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Position_Get", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ((int)(this.ocx.Position_Get()));
-            return retVal;
+            return this.ocx.Position_Get();
         }
         
         public virtual void Position_Set(int position)
@@ -656,8 +635,7 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Progress", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ((int)(this.ocx.Progress()));
-            return retVal;
+            return this.ocx.Progress();
         }
         
         /// <summary>

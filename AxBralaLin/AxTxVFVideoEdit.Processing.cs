@@ -54,8 +54,7 @@ namespace AxBralaLin {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Video_Codecs_GetCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Video_Codecs_GetCount();
-            return retVal;
+            return this.ocx.Video_Codecs_GetCount();
         }
 
         /// <summary>
@@ -65,8 +64,7 @@ namespace AxBralaLin {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Video_Codecs_GetItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Video_Codecs_GetItem(index);
-            return retVal;
+            return this.ocx.Video_Codecs_GetItem(index);
         }
 
         /// <summary>
@@ -77,8 +75,7 @@ namespace AxBralaLin {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Video_Codec_Has_Dialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Video_Codec_Has_Dialog(name, pageType);
-            return retVal;
+            return this.ocx.Video_Codec_Has_Dialog(name, pageType);
         }
 
         public virtual void Video_Codec_Show_Dialog(string name, BralaLin.TxVFPropertyPage pageType) {
