@@ -33,7 +33,7 @@ namespace Tests
             Assert.Equal(new AxHost.InvalidActiveXStateException(member, kind).ToString().Split('\n')[0], Assert.Throws<AxHost.InvalidActiveXStateException>(call).ToString().Split('\n')[0]);
 
         [Fact]
-        public void J1_members_throw_until_an_engine_is_attached_then_reach_it()
+        public void Members_throw_until_an_engine_is_attached_then_reach_it()
         {
             AssertGuard("Start", AxHost.ActiveXInvokeKind.MethodInvoke, () => control.Start());
             Attached().Video_Effects_Clear();
@@ -59,7 +59,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J2_audio_output_settings_read_back()
+        public void Audio_output_settings_read_back()
         {
             var c = Attached();
             c.Audio_Codec_Name = "MP3 Encoder";
@@ -77,7 +77,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J3_audio_codecs_come_from_the_engine_and_a_failed_call_comes_back()
+        public void Audio_codecs_come_from_the_engine_and_a_failed_call_comes_back()
         {
             var c = Attached();
             c.RefreshLists(true, false);
@@ -90,7 +90,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_audio_effects_are_kept_per_stream_and_slot()
+        public void Audio_effects_are_kept_per_stream_and_slot()
         {
             var c = Attached();
             c.Audio_Effects_Add(0, (TxVFAudioEffectType)1, true, 0, -1);
@@ -117,7 +117,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J5_background_image_and_draw_mode()
+        public void Background_image_and_draw_mode()
         {
             var c = Attached();
             string image = Path.GetTempFileName();
@@ -132,7 +132,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6_input_timeline_and_file_lengths()
+        public void Input_timeline_and_file_lengths()
         {
             var c = Attached();
             c.Input_Add_Image_File("title.png", 1500, 0, (TxVFVideoStretchMode)0);
@@ -167,7 +167,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J7_output_settings_read_back()
+        public void Output_settings_read_back()
         {
             var c = Attached();
             c.Mode = (TxVFMode)3;
@@ -188,7 +188,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J8_wmv_output_profiles_and_custom_formats()
+        public void Wmv_output_profiles_and_custom_formats()
         {
             var c = Attached();
             c.WMV_Mode = (TxVFWMVMode)1;
@@ -208,7 +208,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J9_chroma_key_and_motion_detection()
+        public void Chroma_key_and_motion_detection()
         {
             var c = Attached();
             c.ChromaKey_Enabled = true;
@@ -227,7 +227,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_video_effects_filters_and_codecs()
+        public void Video_effects_filters_and_codecs()
         {
             var c = Attached();
             c.Video_Effects_Text_Logo(1, 0, -1, true, "Plain", 0, 0, true, "Sans", 12, 0, false, false, false, false, 0, 0);
@@ -260,7 +260,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J11_transitions_by_name_and_id()
+        public void Transitions_by_name_and_id()
         {
             var c = Attached();
             int last = c.Video_Transition_Name_List_GetCount() - 1;
@@ -284,7 +284,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J12_directshow_filters()
+        public void DirectShow_filters()
         {
             var c = Attached();
             string filter = c.DirectShow_Filters_GetItem(c.DirectShow_Filters_GetCount() - 1);
@@ -307,7 +307,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J13_processing_raises_its_events_on_the_control()
+        public void Processing_raises_its_events_on_the_control()
         {
             var c = Attached();
             c.Input_Add_Video_Fake(2500, 0, 320, 240);
@@ -362,7 +362,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J14_the_engine_refuses_a_licence_key()
+        public void The_engine_refuses_a_licence_key()
         {
             var c = Attached();
             var errors = new List<object>();
@@ -373,7 +373,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J15_host_window_members_reach_the_engine()
+        public void Host_window_members_reach_the_engine()
         {
             var c = Attached();
             c.ParentBackground = true;

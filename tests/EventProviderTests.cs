@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// J16: BralaLin's event provider against the engine stand-in's connection point.
+    /// BralaLin's event provider against the engine stand-in's connection point.
     /// </summary>
     public class EventProviderTests
     {
@@ -30,7 +30,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J16_each_event_reaches_only_the_handlers_of_its_kind()
+        public void Each_event_reaches_only_the_handlers_of_its_kind()
         {
             var heard = new List<string>();
             provider.add_OnError(text => heard.Add("error " + text));
