@@ -444,8 +444,7 @@ namespace AxBralaLin
             {
                 throw new AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = (int)(this.ocx.DrawTextBiDiModeFlagsReadingOnly());
-            return result;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
 
         public virtual void InitiateAction()
@@ -463,8 +462,7 @@ namespace AxBralaLin
             {
                 throw new AxHost.InvalidActiveXStateException("IsRightToLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = (bool)(this.ocx.IsRightToLeft());
-            return result;
+            return this.ocx.IsRightToLeft();
         }
 
         public virtual bool UseRightToLeftReading()
@@ -473,8 +471,7 @@ namespace AxBralaLin
             {
                 throw new AxHost.InvalidActiveXStateException("UseRightToLeftReading", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = (bool)(this.ocx.UseRightToLeftReading());
-            return result;
+            return this.ocx.UseRightToLeftReading();
         }
 
         public virtual bool UseRightToLeftScrollBar()
@@ -483,8 +480,7 @@ namespace AxBralaLin
             {
                 throw new AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = (bool)(this.ocx.UseRightToLeftScrollBar());
-            return result;
+            return this.ocx.UseRightToLeftScrollBar();
         }
 
         /// <summary>
