@@ -4,15 +4,17 @@ namespace BralaLin
     internal sealed partial class ITxVFVideoEditEvents_EventProvider : global::System.IDisposable
     {
         /// <summary>
-        /// Looks up the connection point for the event interface by its GUID. The list of
+        /// Looks up the connection point for the event interface named by this GUID. The list of
         /// sink helpers is created here too. Init runs lazily from each add_ method whenever
         /// m_ConnectionPoint is null.
         /// </summary>
         private void Init()
         {
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             global::System.Guid tempGuid = typeof(ITxVFVideoEditEvents).GUID;
 
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out m_ConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
 
