@@ -25,8 +25,8 @@ namespace AxBralaLin
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_Effects_DynamicAmplify_GetCurrentAmp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The value the control returns is handed back as is; no range check or conversion is
-            // done on this side.
+            // The value the control returns is handed back as is; no range check or conversion
+            // is done on this side.
             return this.ocx.Audio_Effects_DynamicAmplify_GetCurrentAmp(stream, iD);
         }
         
@@ -700,8 +700,8 @@ namespace AxBralaLin
         }
         
         /// <summary>
-        /// Forwards an OnError notice to the handler held in onError, if any; with no subscriber
-        /// the notice is dropped.
+        /// Forwards an OnError notice to the handler held in onError, if any; with no subscriber the
+        /// notice is dropped.
         /// </summary>
         internal void RaiseOnOnError(object sender, ITxVFVideoEditEvents_OnErrorEvent e)
         {
@@ -740,8 +740,8 @@ namespace AxBralaLin
         }
         
         /// <summary>
-        /// Forwards progress notices to the handler held in onProgress; with none attached the
-        /// notice is ignored.
+        /// Forwards progress notices to the handler held in onProgress; with none attached the notice is
+        /// ignored.
         /// </summary>
         internal void RaiseOnOnProgress(object sender, ITxVFVideoEditEvents_OnProgressEvent e)
         {
